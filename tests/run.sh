@@ -39,5 +39,10 @@ check "home page shows the employment record with its Edit command" / \
     '<th>Company</th>' '<td>Test</td>' '<td>Position</td>' "<td>$date_only</td>" \
     'href="/Home/_EmploymentInEditMode"'
 
+check "edit mode shows the record in editors and ignores a mistyped page" '/Home/_EmploymentInEditMode?page=abc' \
+    '<input[^>]*type="text" value="Test"' '<input[^>]*type="text" value="Position"' \
+    "<input[^>]*name=\"item.From\"[^>]*value=\"$date_only\"" \
+    '<input[^>]*type="hidden" value="d9b4aca1-dac2-4043-941d-034a4a941e13"'
+
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]
