@@ -16,11 +16,13 @@ for _ in $(seq 180); do
     sleep 1
 done
 
-# check NAME PAGE PATTERN...: passes when the page answers 200 and holds every extended regular expression.
+# check NAME PAGE PATTERN...: passes when the page answers 200 and holds every extended regular expression;
+# curl gets the request array's options too.
+request=()
 check() {
     local name=$1 page=$2 body code missing=
     shift 2
-    body=$(curl -s -w '\n%{http_code}' "$site$page")
+    body=$(curl -s -w '\n%{http_code}' "${request[@]}" "$site$page")
     code=${body##*$'\n'}
     [ "$code" = 200 ] || missing="HTTP $code"
     for pattern in "$@"; do
@@ -43,6 +45,10 @@ check "edit mode shows the record in editors and ignores a mistyped page" '/Home
     '<input[^>]*type="text" value="Test"' '<input[^>]*type="text" value="Position"' \
     "<input[^>]*name=\"item.From\"[^>]*value=\"$date_only\"" \
     '<input[^>]*type="hidden" value="d9b4aca1-dac2-4043-941d-034a4a941e13"'
+
+request=(-H 'X-Requested-With: XMLHttpRequest' -d 'page=1&size=10')
+check "the grid's ajax binding gets its rows as JSON from edit mode" /Home/_EmploymentInEditMode \
+    '^\{"Data":\[\{"EmploymentPK":"d9b4aca1-dac2-4043-941d-034a4a941e13","Company":"Test","Position":"Position"'
 
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]

@@ -32,6 +32,7 @@ namespace TelerikMvcApplication1.Controllers
 		/// Takes the grid's paging and sorting command but never applies it; the same one-record
 		/// list is returned whatever the command holds.
 		/// </summary>
+		[GridAction]
 		public ActionResult _EmploymentInEditMode(GridCommand command)
 		{
             var dataSource = new[] {new MyObject
