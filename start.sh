@@ -4,7 +4,7 @@
 # Runs until stopped; stopping it stops both servers.
 set -eu
 here=$(cd "$(dirname "$0")" && pwd)
-site=$here/002_TelerikMvcApplication1/src
+site=$here/TelerikMvcApplication1
 port=${1:-8080}
 fastcgi_port=${FASTCGI_PORT:-$((port + 1))}
 xbuild /nologo /v:quiet "$site/TelerikMvcApplication1.csproj" >&2
